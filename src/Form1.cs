@@ -30,8 +30,8 @@ namespace LANMEREN
             if (File.Exists(path))
             {
                 // A failed delete is only logged to the console; File.CreateText below then
-                // overwrites the file or throws, and that exception is not caught here or in the
-                // click handlers.
+                // overwrites the file or throws, and the click handlers show that exception's
+                // message.
                 try
                 {
                     File.Delete(path);
@@ -245,13 +245,27 @@ namespace LANMEREN
             {
                 // The file name matches the default in SaveProfile, so both buttons write the same
                 // name; only the folder differs.
-                SaveProfile(FolderBrowserDialog.SelectedPath + "\\c1config.bin");
+                try
+                {
+                    SaveProfile(FolderBrowserDialog.SelectedPath + "\\c1config.bin");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            SaveProfile(null);
+            try
+            {
+                SaveProfile(null);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

@@ -27,6 +27,12 @@ namespace LANMEREN.Tests
         static string[] Create(Form1 form, string dir = null)
         {
             dir = dir ?? FreshFolder();
+            ClickCreateIn(form, dir);
+            return File.ReadAllLines(Path.Combine(dir, "c1config.bin"));
+        }
+
+        static void ClickCreateIn(Form1 form, string dir)
+        {
             string before = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
             try
@@ -38,7 +44,6 @@ namespace LANMEREN.Tests
             {
                 Directory.SetCurrentDirectory(before);
             }
-            return File.ReadAllLines(Path.Combine(dir, "c1config.bin"));
         }
 
         static Form1 Shown()
@@ -136,6 +141,32 @@ namespace LANMEREN.Tests
                 Assert.Equal(18, lines.Length);
                 Assert.DoesNotContain(lines, l => l.StartsWith("videostamp="));
             }
+        }
+
+        [Fact]
+        public void AFileThatCannotBeWrittenIsShownAndTheWindowStaysOpen()
+        {
+            string dir = FreshFolder();
+            Directory.CreateDirectory(Path.Combine(dir, "c1config.bin"));
+            int dialogs = 0;
+            using (var form = Shown())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // Closes the message box that the click opens, so the click returns.
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                        if (open != form)
+                        {
+                            dialogs++;
+                            open.Close();
+                        }
+                };
+                timer.Start();
+                ClickCreateIn(form, dir);
+                Assert.True(form.Visible);
+            }
+            Assert.Equal(1, dialogs);
         }
 
         [Fact]
